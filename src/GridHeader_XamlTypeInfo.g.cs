@@ -7,10 +7,10 @@ namespace GridHeader.GridHeader_XamlTypeInfo
     internal partial class XamlTypeInfoProvider
     {
         private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> _otherProviders;
-        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName;
-        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType;
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType>();
 
-        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers;
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember>();
 
 
         public global::Windows.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
@@ -26,7 +26,7 @@ namespace GridHeader.GridHeader_XamlTypeInfo
             {
                 xamlType = CreateXamlType(typeIndex);
             }
-            global::GridHeader.XamlUserType userType = xamlType as global::GridHeader.XamlUserType;
+            global::GridHeader.GridHeader_XamlTypeInfo.XamlUserType userType = xamlType as global::GridHeader.GridHeader_XamlTypeInfo.XamlUserType;
             if(xamlType == null || (userType != null && userType.IsReturnTypeStub && !userType.IsLocalType))
             {
                 global::Windows.UI.Xaml.Markup.IXamlType foundXamlType = CheckOtherMetadataProvidersForType(type);
@@ -64,7 +64,7 @@ namespace GridHeader.GridHeader_XamlTypeInfo
             {
                 xamlType = CreateXamlType(typeIndex);
             }
-            global::GridHeader.XamlUserType userType = xamlType as global::GridHeader.XamlUserType;
+            global::GridHeader.GridHeader_XamlTypeInfo.XamlUserType userType = xamlType as global::GridHeader.GridHeader_XamlTypeInfo.XamlUserType;
             if(xamlType == null || (userType != null && userType.IsReturnTypeStub && !userType.IsLocalType))
             {
                 global::Windows.UI.Xaml.Markup.IXamlType foundXamlType = CheckOtherMetadataProvidersForName(typeName);
@@ -101,6 +101,48 @@ namespace GridHeader.GridHeader_XamlTypeInfo
                 _xamlMembers.Add(longMemberName, xamlMember);
             }
             return xamlMember;
+        }
+
+        // The metadata providers of the XAML libraries that the app references: the replacement in stubs/ brings none.
+        private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if(_otherProviders == null)
+                {
+                    _otherProviders = new global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>();
+                }
+                return _otherProviders;
+            }
+        }
+
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            return CheckOtherMetadataProviders(provider => provider.GetXamlType(type));
+        }
+
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            return CheckOtherMetadataProviders(provider => provider.GetXamlType(typeName));
+        }
+
+        // A constructible answer wins; else any answer found, which may be a return type stub.
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProviders(global::System.Func<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider, global::Windows.UI.Xaml.Markup.IXamlType> getXamlType)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType foundXamlType = null;
+            foreach(global::Windows.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                global::Windows.UI.Xaml.Markup.IXamlType xamlType = getXamlType(xmp);
+                if(xamlType != null)
+                {
+                    if(xamlType.IsConstructible)
+                    {
+                        return xamlType;
+                    }
+                    foundXamlType = xamlType;
+                }
+            }
+            return foundXamlType;
         }
 
         string[] _typeNameTable;
@@ -366,6 +408,68 @@ namespace GridHeader.GridHeader_XamlTypeInfo
             return -1;
         }
         private object Activate_0_RadDataGrid() { return new global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid(); }
+        private void VectorAdd_9_SortDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase)item); }
+        private void VectorAdd_10_DataDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase)item); }
+        private object Activate_11_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase>(); }
+        private void VectorAdd_11_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase)item); }
+        private object Activate_12_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase>(); }
+        private void VectorAdd_12_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.SortDescriptorBase)item); }
+        private void VectorAdd_18_GroupDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase)item); }
+        private void VectorAdd_19_DataDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase)item); }
+        private object Activate_20_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase>(); }
+        private void VectorAdd_20_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase)item); }
+        private object Activate_21_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase>(); }
+        private void VectorAdd_21_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase)item); }
+        private void VectorAdd_23_FilterDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase)item); }
+        private void VectorAdd_24_DataDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase)item); }
+        private object Activate_25_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase>(); }
+        private void VectorAdd_25_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase)item); }
+        private object Activate_26_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase>(); }
+        private void VectorAdd_26_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.FilterDescriptorBase)item); }
+        private void VectorAdd_28_AggregateDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase)item); }
+        private void VectorAdd_29_DataDescriptorCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase)item); }
+        private object Activate_30_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase>(); }
+        private void VectorAdd_30_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase)item); }
+        private object Activate_31_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase>(); }
+        private void VectorAdd_31_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.AggregateDescriptorBase)item); }
+        private void VectorAdd_34_DataGridColumnCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)item); }
+        private object Activate_35_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn>(); }
+        private void VectorAdd_35_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)item); }
+        private object Activate_36_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn>(); }
+        private void VectorAdd_36_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn>)instance).Add((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)item); }
+        private void VectorAdd_51_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::System.Object>)instance).Add((global::System.Object)item); }
+        private object Activate_52_Collection() { return new global::System.Collections.ObjectModel.Collection<global::System.Object>(); }
+        private void VectorAdd_52_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::System.Object>)instance).Add((global::System.Object)item); }
+        private void VectorAdd_60_CommandCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>)item); }
+        private void VectorAdd_61_AttachableObjectCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>)item); }
+        private object Activate_62_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>>(); }
+        private void VectorAdd_62_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>)item); }
+        private object Activate_63_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>>(); }
+        private void VectorAdd_63_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>)item); }
+        private object Activate_71_DataGridRootPanel() { return new global::Telerik.UI.Xaml.Controls.Grid.Primitives.DataGridRootPanel(); }
+        private object Activate_73_DataGridColumnHeaderPanel() { return new global::Telerik.UI.Xaml.Controls.Grid.Primitives.DataGridColumnHeaderPanel(); }
+        private object Activate_75_FrozenGroupsPanel() { return new global::Telerik.UI.Xaml.Controls.Grid.Primitives.FrozenGroupsPanel(); }
+        private object Activate_76_DataGridServicePanel() { return new global::Telerik.UI.Xaml.Controls.Grid.Primitives.DataGridServicePanel(); }
+        private object Activate_77_DataGridCellsPanel() { return new global::Telerik.UI.Xaml.Controls.Grid.Primitives.DataGridCellsPanel(); }
+        private object Activate_78_MainPage() { return new global::GridHeader.MainPage(); }
+        private object Activate_81_ChartAnnotationLabelDefinition() { return new global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition(); }
+        private object Activate_85_ChartPalette() { return new global::Telerik.UI.Xaml.Controls.Chart.ChartPalette(); }
+        private object Activate_86_PaletteEntryCollection() { return new global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection(); }
+        private void VectorAdd_87_List(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Windows.UI.Xaml.Media.Brush>)instance).Add((global::Windows.UI.Xaml.Media.Brush)item); }
+        private object Activate_88_HighlightStyle() { return new global::Telerik.UI.Xaml.Controls.Input.HighlightStyle(); }
+        private object Activate_92_CalendarCellStyle() { return new global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle(); }
+        private object Activate_93_RadRadialMenu() { return new global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu(); }
+        private void VectorAdd_94_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)item); }
+        private object Activate_95_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>(); }
+        private void VectorAdd_95_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)item); }
+        private object Activate_96_RadialMenuItem() { return new global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem(); }
+        private void VectorAdd_102_CommandCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+        private void VectorAdd_103_AttachableObjectCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+        private object Activate_104_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>(); }
+        private void VectorAdd_104_ObservableCollection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+        private object Activate_105_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>(); }
+        private void VectorAdd_105_Collection(object instance, object item) { ((global::System.Collections.Generic.ICollection<global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>)instance).Add((global::Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)item); }
+        private object Activate_108_RadialMenuTriggerBehavior() { return new global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior(); }
     }
 }
 

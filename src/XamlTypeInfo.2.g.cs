@@ -2,10 +2,202 @@
 
 namespace GridHeader.GridHeader_XamlTypeInfo
 {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
     internal partial class XamlTypeInfoProvider
     {
+        private object get_0_RadDataGrid_ItemsSource(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).ItemsSource; }
+        private void set_0_RadDataGrid_ItemsSource(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).ItemsSource = (global::System.Object)Value; }
+        private object get_1_RadDataGrid_GridLinesBrush(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GridLinesBrush; }
+        private void set_1_RadDataGrid_GridLinesBrush(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GridLinesBrush = (global::Windows.UI.Xaml.Media.Brush)Value; }
+        private object get_2_RadDataGrid_AlternateRowBackground(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AlternateRowBackground; }
+        private void set_2_RadDataGrid_AlternateRowBackground(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AlternateRowBackground = (global::Windows.UI.Xaml.Media.Brush)Value; }
+        private object get_3_RadDataGrid_CurrentItem(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).CurrentItem; }
+        private object get_4_RadDataGrid_EnsureCurrentItemIntoView(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).EnsureCurrentItemIntoView; }
+        private void set_4_RadDataGrid_EnsureCurrentItemIntoView(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).EnsureCurrentItemIntoView = (global::System.Boolean)Value; }
+        private object get_5_RadDataGrid_IsSynchronizedWithCurrentItem(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IsSynchronizedWithCurrentItem; }
+        private void set_5_RadDataGrid_IsSynchronizedWithCurrentItem(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IsSynchronizedWithCurrentItem = (global::System.Boolean)Value; }
+        private object get_6_RadDataGrid_IncrementalLoadingMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IncrementalLoadingMode; }
+        private void set_6_RadDataGrid_IncrementalLoadingMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IncrementalLoadingMode = (global::Telerik.Data.Core.BatchLoadingMode)Value; }
+        private object get_7_RadDataGrid_SortDescriptors(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SortDescriptors; }
+        private object get_8_OrderedDescriptor_SortOrder(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.OrderedDescriptor)instance).SortOrder; }
+        private void set_8_OrderedDescriptor_SortOrder(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.OrderedDescriptor)instance).SortOrder = (global::Telerik.Data.Core.SortOrder)Value; }
+        private object get_9_RadDataGrid_GroupDescriptors(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupDescriptors; }
+        private object get_10_GroupDescriptorBase_DisplayContent(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase)instance).DisplayContent; }
+        private void set_10_GroupDescriptorBase_DisplayContent(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.GroupDescriptorBase)instance).DisplayContent = (global::System.Object)Value; }
+        private object get_11_RadDataGrid_FilterDescriptors(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).FilterDescriptors; }
+        private object get_12_RadDataGrid_AggregateDescriptors(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AggregateDescriptors; }
+        private object get_13_RadDataGrid_UserEditMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserEditMode; }
+        private void set_13_RadDataGrid_UserEditMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserEditMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridUserEditMode)Value; }
+        private object get_14_RadDataGrid_Columns(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).Columns; }
+        private object get_15_DataGridColumn_CellDecorationStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CellDecorationStyle; }
+        private void set_15_DataGridColumn_CellDecorationStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CellDecorationStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_16_DataGridColumn_CellDecorationStyleSelector(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CellDecorationStyleSelector; }
+        private void set_16_DataGridColumn_CellDecorationStyleSelector(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CellDecorationStyleSelector = (global::Windows.UI.Xaml.Controls.StyleSelector)Value; }
+        private object get_17_DataGridColumn_Name(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).Name; }
+        private void set_17_DataGridColumn_Name(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).Name = (global::System.String)Value; }
+        private object get_18_DataGridColumn_CanUserEdit(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserEdit; }
+        private void set_18_DataGridColumn_CanUserEdit(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserEdit = (global::System.Boolean)Value; }
+        private object get_19_DataGridColumn_CanUserFilter(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserFilter; }
+        private void set_19_DataGridColumn_CanUserFilter(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserFilter = (global::System.Boolean)Value; }
+        private object get_20_DataGridColumn_CanUserReorder(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserReorder; }
+        private void set_20_DataGridColumn_CanUserReorder(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserReorder = (global::System.Boolean)Value; }
+        private object get_21_DataGridColumn_CanUserGroup(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserGroup; }
+        private void set_21_DataGridColumn_CanUserGroup(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserGroup = (global::System.Boolean)Value; }
+        private object get_22_DataGridColumn_CanUserSort(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserSort; }
+        private void set_22_DataGridColumn_CanUserSort(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).CanUserSort = (global::System.Boolean)Value; }
+        private object get_23_DataGridColumn_HeaderStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).HeaderStyle; }
+        private void set_23_DataGridColumn_HeaderStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).HeaderStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_24_DataGridColumn_SizeMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).SizeMode; }
+        private void set_24_DataGridColumn_SizeMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).SizeMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridColumnSizeMode)Value; }
+        private object get_25_DataGridColumn_Width(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).Width; }
+        private void set_25_DataGridColumn_Width(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).Width = (global::System.Double)Value; }
+        private object get_26_DataGridColumn_ActualWidth(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).ActualWidth; }
+        private object get_27_DataGridColumn_IsAutoGenerated(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).IsAutoGenerated; }
+        private object get_28_DataGridColumn_Header(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).Header; }
+        private void set_28_DataGridColumn_Header(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).Header = (global::System.Object)Value; }
+        private object get_29_DataGridColumn_SortDirection(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).SortDirection; }
+        private void set_29_DataGridColumn_SortDirection(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.DataGridColumn)instance).SortDirection = (global::Telerik.UI.Xaml.Controls.Grid.SortDirection)Value; }
+        private object get_30_RadDataGrid_AutoGenerateColumns(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AutoGenerateColumns; }
+        private void set_30_RadDataGrid_AutoGenerateColumns(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AutoGenerateColumns = (global::System.Boolean)Value; }
+        private object get_31_RadDataGrid_RowBackground(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).RowBackground; }
+        private void set_31_RadDataGrid_RowBackground(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).RowBackground = (global::Windows.UI.Xaml.Media.Brush)Value; }
+        private object get_32_RadDataGrid_RowBackgroundSelector(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).RowBackgroundSelector; }
+        private void set_32_RadDataGrid_RowBackgroundSelector(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).RowBackgroundSelector = (global::Telerik.UI.Xaml.Controls.Primitives.ObjectSelector<global::Windows.UI.Xaml.Media.Brush>)Value; }
+        private object get_33_RadDataGrid_AlternationStep(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AlternationStep; }
+        private void set_33_RadDataGrid_AlternationStep(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AlternationStep = (global::System.Int32)Value; }
+        private object get_34_RadDataGrid_AlternationStartIndex(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AlternationStartIndex; }
+        private void set_34_RadDataGrid_AlternationStartIndex(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).AlternationStartIndex = (global::System.Int32)Value; }
+        private object get_35_RadDataGrid_GridLinesVisibility(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GridLinesVisibility; }
+        private void set_35_RadDataGrid_GridLinesVisibility(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GridLinesVisibility = (global::Telerik.UI.Xaml.Controls.Primitives.GridLinesVisibility)Value; }
+        private object get_36_RadDataGrid_GridLinesThickness(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GridLinesThickness; }
+        private void set_36_RadDataGrid_GridLinesThickness(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GridLinesThickness = (global::System.Double)Value; }
+        private object get_37_RadDataGrid_SelectionUnit(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SelectionUnit; }
+        private void set_37_RadDataGrid_SelectionUnit(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SelectionUnit = (global::Telerik.UI.Xaml.Controls.Grid.DataGridSelectionUnit)Value; }
+        private object get_38_RadDataGrid_SelectedItem(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SelectedItem; }
+        private void set_38_RadDataGrid_SelectedItem(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SelectedItem = (global::System.Object)Value; }
+        private object get_39_RadDataGrid_SelectionMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SelectionMode; }
+        private void set_39_RadDataGrid_SelectionMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SelectionMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridSelectionMode)Value; }
+        private object get_40_RadDataGrid_SelectedItems(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).SelectedItems; }
+        private object get_41_RadDataGrid_IsBusyIndicatorEnabled(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IsBusyIndicatorEnabled; }
+        private void set_41_RadDataGrid_IsBusyIndicatorEnabled(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IsBusyIndicatorEnabled = (global::System.Boolean)Value; }
+        private object get_42_RadDataGrid_UserFilterMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserFilterMode; }
+        private void set_42_RadDataGrid_UserFilterMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserFilterMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridUserFilterMode)Value; }
+        private object get_43_RadDataGrid_UserColumnReorderMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserColumnReorderMode; }
+        private void set_43_RadDataGrid_UserColumnReorderMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserColumnReorderMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridUserColumnReorderMode)Value; }
+        private object get_44_RadDataGrid_UserSortMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserSortMode; }
+        private void set_44_RadDataGrid_UserSortMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserSortMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridUserSortMode)Value; }
+        private object get_45_RadDataGrid_UserGroupMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserGroupMode; }
+        private void set_45_RadDataGrid_UserGroupMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).UserGroupMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridUserGroupMode)Value; }
+        private object get_46_RadDataGrid_IndentWidth(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IndentWidth; }
+        private void set_46_RadDataGrid_IndentWidth(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).IndentWidth = (global::System.Double)Value; }
+        private object get_47_RadDataGrid_GroupHeaderDisplayMode(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderDisplayMode; }
+        private void set_47_RadDataGrid_GroupHeaderDisplayMode(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderDisplayMode = (global::Telerik.UI.Xaml.Controls.Grid.DataGridGroupHeaderDisplayMode)Value; }
+        private object get_48_RadDataGrid_GroupHeaderTemplate(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderTemplate; }
+        private void set_48_RadDataGrid_GroupHeaderTemplate(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderTemplate = (global::Windows.UI.Xaml.DataTemplate)Value; }
+        private object get_49_RadDataGrid_GroupHeaderTemplateSelector(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderTemplateSelector; }
+        private void set_49_RadDataGrid_GroupHeaderTemplateSelector(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderTemplateSelector = (global::Windows.UI.Xaml.Controls.DataTemplateSelector)Value; }
+        private object get_50_RadDataGrid_GroupHeaderStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderStyle; }
+        private void set_50_RadDataGrid_GroupHeaderStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_51_RadDataGrid_GroupHeaderStyleSelector(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderStyleSelector; }
+        private void set_51_RadDataGrid_GroupHeaderStyleSelector(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).GroupHeaderStyleSelector = (global::Windows.UI.Xaml.Controls.StyleSelector)Value; }
+        private object get_52_RadDataGrid_Commands(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).Commands; }
+        private object get_53_AttachableObject_Owner(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid>)instance).Owner; }
+        private object get_54_RadDataGrid_RowHeight(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).RowHeight; }
+        private void set_54_RadDataGrid_RowHeight(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).RowHeight = (global::System.Double)Value; }
+        private object get_55_RadDataGrid_CommandService(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).CommandService; }
+        private object get_56_RadDataGrid_DragBehavior(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).DragBehavior; }
+        private void set_56_RadDataGrid_DragBehavior(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).DragBehavior = (global::Telerik.UI.Xaml.Controls.Grid.DataGridDragBehavior)Value; }
+        private object get_57_RadDataGrid_HitTestService(object instance) { return ((global::Telerik.UI.Xaml.Controls.Grid.RadDataGrid)instance).HitTestService; }
+        private object get_58_RadControl_CurrentVisualState(object instance) { return ((global::Telerik.UI.Xaml.Controls.RadControl)instance).CurrentVisualState; }
+        private object get_59_ChartAnnotationLabelDefinition_Format(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).Format; }
+        private void set_59_ChartAnnotationLabelDefinition_Format(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).Format = (global::System.String)Value; }
+        private object get_60_ChartAnnotationLabelDefinition_Template(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).Template; }
+        private void set_60_ChartAnnotationLabelDefinition_Template(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).Template = (global::Windows.UI.Xaml.DataTemplate)Value; }
+        private object get_61_ChartAnnotationLabelDefinition_DefaultVisualStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).DefaultVisualStyle; }
+        private void set_61_ChartAnnotationLabelDefinition_DefaultVisualStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).DefaultVisualStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_62_ChartAnnotationLabelDefinition_Location(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).Location; }
+        private void set_62_ChartAnnotationLabelDefinition_Location(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).Location = (global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelLocation)Value; }
+        private object get_63_ChartAnnotationLabelDefinition_HorizontalAlignment(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).HorizontalAlignment; }
+        private void set_63_ChartAnnotationLabelDefinition_HorizontalAlignment(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).HorizontalAlignment = (global::Windows.UI.Xaml.HorizontalAlignment)Value; }
+        private object get_64_ChartAnnotationLabelDefinition_VerticalAlignment(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).VerticalAlignment; }
+        private void set_64_ChartAnnotationLabelDefinition_VerticalAlignment(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).VerticalAlignment = (global::Windows.UI.Xaml.VerticalAlignment)Value; }
+        private object get_65_ChartAnnotationLabelDefinition_HorizontalOffset(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).HorizontalOffset; }
+        private void set_65_ChartAnnotationLabelDefinition_HorizontalOffset(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).HorizontalOffset = (global::System.Double)Value; }
+        private object get_66_ChartAnnotationLabelDefinition_VerticalOffset(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).VerticalOffset; }
+        private void set_66_ChartAnnotationLabelDefinition_VerticalOffset(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartAnnotationLabelDefinition)instance).VerticalOffset = (global::System.Double)Value; }
+        private object get_67_ChartPalette_Name(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).Name; }
+        private void set_67_ChartPalette_Name(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).Name = (global::System.String)Value; }
+        private object get_68_ChartPalette_FillEntries(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).FillEntries; }
+        private void set_68_ChartPalette_FillEntries(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).FillEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value; }
+        private object get_69_PaletteEntryCollection_Brushes(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)instance).Brushes; }
+        private object get_70_ChartPalette_SpecialFillEntries(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).SpecialFillEntries; }
+        private void set_70_ChartPalette_SpecialFillEntries(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).SpecialFillEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value; }
+        private object get_71_ChartPalette_StrokeEntries(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).StrokeEntries; }
+        private void set_71_ChartPalette_StrokeEntries(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).StrokeEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value; }
+        private object get_72_ChartPalette_SpecialStrokeEntries(object instance) { return ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).SpecialStrokeEntries; }
+        private void set_72_ChartPalette_SpecialStrokeEntries(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Chart.ChartPalette)instance).SpecialStrokeEntries = (global::Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection)Value; }
+        private object get_73_HighlightStyle_FontFamily(object instance) { return ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontFamily; }
+        private void set_73_HighlightStyle_FontFamily(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontFamily = (global::Windows.UI.Xaml.Media.FontFamily)Value; }
+        private object get_74_HighlightStyle_FontWeight(object instance) { return ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontWeight; }
+        private void set_74_HighlightStyle_FontWeight(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontWeight = (global::Telerik.UI.Xaml.Controls.Input.FontWeightName)Value; }
+        private object get_75_HighlightStyle_FontStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontStyle; }
+        private void set_75_HighlightStyle_FontStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontStyle = (global::Windows.UI.Text.FontStyle)Value; }
+        private object get_76_HighlightStyle_Foreground(object instance) { return ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).Foreground; }
+        private void set_76_HighlightStyle_Foreground(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).Foreground = (global::Windows.UI.Xaml.Media.Brush)Value; }
+        private object get_77_HighlightStyle_FontSize(object instance) { return ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontSize; }
+        private void set_77_HighlightStyle_FontSize(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Input.HighlightStyle)instance).FontSize = (global::System.Double)Value; }
+        private object get_78_CalendarCellStyle_ContentStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance).ContentStyle; }
+        private void set_78_CalendarCellStyle_ContentStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance).ContentStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_79_CalendarCellStyle_DecorationStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance).DecorationStyle; }
+        private void set_79_CalendarCellStyle_DecorationStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Input.CalendarCellStyle)instance).DecorationStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_80_RadRadialMenu_Items(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).Items; }
+        private object get_81_RadialMenuItem_ChildItems(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).ChildItems; }
+        private object get_82_RadialMenuItem_ToolTipContent(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).ToolTipContent; }
+        private void set_82_RadialMenuItem_ToolTipContent(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).ToolTipContent = (global::System.Object)Value; }
+        private object get_83_RadialMenuItem_CommandParameter(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).CommandParameter; }
+        private void set_83_RadialMenuItem_CommandParameter(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).CommandParameter = (global::System.Object)Value; }
+        private object get_84_RadialMenuItem_IsEnabled(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).IsEnabled; }
+        private void set_84_RadialMenuItem_IsEnabled(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).IsEnabled = (global::System.Boolean)Value; }
+        private object get_85_RadialMenuItem_Command(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Command; }
+        private void set_85_RadialMenuItem_Command(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Command = (global::System.Windows.Input.ICommand)Value; }
+        private object get_86_RadialMenuItem_ParentItem(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).ParentItem; }
+        private object get_87_RadialMenuItem_IsSelected(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).IsSelected; }
+        private void set_87_RadialMenuItem_IsSelected(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).IsSelected = (global::System.Boolean)Value; }
+        private object get_88_RadialMenuItem_GroupName(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).GroupName; }
+        private void set_88_RadialMenuItem_GroupName(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).GroupName = (global::System.String)Value; }
+        private object get_89_RadialMenuItem_Selectable(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Selectable; }
+        private void set_89_RadialMenuItem_Selectable(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Selectable = (global::System.Boolean)Value; }
+        private object get_90_RadialMenuItem_Deselectable(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Deselectable; }
+        private void set_90_RadialMenuItem_Deselectable(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Deselectable = (global::System.Boolean)Value; }
+        private object get_91_RadialMenuItem_Header(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Header; }
+        private void set_91_RadialMenuItem_Header(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).Header = (global::System.Object)Value; }
+        private object get_92_RadialMenuItem_IconContent(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).IconContent; }
+        private void set_92_RadialMenuItem_IconContent(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).IconContent = (global::System.Object)Value; }
+        private object get_93_RadialMenuItem_ContentSectorBackground(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).ContentSectorBackground; }
+        private void set_93_RadialMenuItem_ContentSectorBackground(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuItem)instance).ContentSectorBackground = (global::Windows.UI.Xaml.Media.Brush)Value; }
+        private object get_94_RadRadialMenu_ShowToolTip(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).ShowToolTip; }
+        private void set_94_RadRadialMenu_ShowToolTip(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).ShowToolTip = (global::System.Boolean)Value; }
+        private object get_95_RadRadialMenu_IsOpen(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).IsOpen; }
+        private void set_95_RadRadialMenu_IsOpen(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).IsOpen = (global::System.Boolean)Value; }
+        private object get_96_RadRadialMenu_StartAngle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).StartAngle; }
+        private void set_96_RadRadialMenu_StartAngle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).StartAngle = (global::System.Double)Value; }
+        private object get_97_RadRadialMenu_InnerNavigationRadiusFactor(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).InnerNavigationRadiusFactor; }
+        private void set_97_RadRadialMenu_InnerNavigationRadiusFactor(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).InnerNavigationRadiusFactor = (global::System.Double)Value; }
+        private object get_98_RadRadialMenu_InnerRadiusFactor(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).InnerRadiusFactor; }
+        private void set_98_RadRadialMenu_InnerRadiusFactor(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).InnerRadiusFactor = (global::System.Double)Value; }
+        private object get_99_RadRadialMenu_OuterRadiusFactor(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).OuterRadiusFactor; }
+        private void set_99_RadRadialMenu_OuterRadiusFactor(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).OuterRadiusFactor = (global::System.Double)Value; }
+        private object get_100_RadRadialMenu_ContentMenuBackgroundStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).ContentMenuBackgroundStyle; }
+        private void set_100_RadRadialMenu_ContentMenuBackgroundStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).ContentMenuBackgroundStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_101_RadRadialMenu_NavigationMenuBackgroundStyle(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).NavigationMenuBackgroundStyle; }
+        private void set_101_RadRadialMenu_NavigationMenuBackgroundStyle(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).NavigationMenuBackgroundStyle = (global::Windows.UI.Xaml.Style)Value; }
+        private object get_102_RadRadialMenu_CommandService(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).CommandService; }
+        private object get_103_RadRadialMenu_Commands(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).Commands; }
+        private object get_104_AttachableObject_Owner(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>)instance).Owner; }
+        private object get_105_RadRadialMenu_TargetElement(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu)instance).TargetElement; }
+        private object get_106_RadialMenuTriggerBehavior_AttachTriggers(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior)instance).AttachTriggers; }
+        private void set_106_RadialMenuTriggerBehavior_AttachTriggers(object instance, object Value) { ((global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuTriggerBehavior)instance).AttachTriggers = (global::Telerik.UI.Xaml.Controls.Primitives.RadialMenuAttachTriggers)Value; }
+        private object get_107_AttachableObject_Owner(object instance) { return ((global::Telerik.UI.Xaml.Controls.Primitives.AttachableObject<global::Windows.UI.Xaml.FrameworkElement>)instance).Owner; }
+
         private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
         {
             global::GridHeader.GridHeader_XamlTypeInfo.XamlMember xamlMember = null;

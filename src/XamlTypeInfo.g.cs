@@ -1,5 +1,35 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
+namespace GridHeader
+{
+    public partial class App : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::GridHeader.GridHeader_XamlTypeInfo.XamlTypeInfoProvider _provider;
+
+        private global::GridHeader.GridHeader_XamlTypeInfo.XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if(_provider == null)
+                {
+                    _provider = new global::GridHeader.GridHeader_XamlTypeInfo.XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+    }
+}
+
 namespace GridHeader.GridHeader_XamlTypeInfo
 {
     internal partial class XamlTypeInfoProvider
@@ -822,6 +852,224 @@ namespace GridHeader.GridHeader_XamlTypeInfo
                     break;
             }
             return xamlType;
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate object Activator();
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate void AddToCollection(object instance, object item);
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate object Getter(object instance);
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate void Setter(object instance, object value);
+
+    // A type of the framework's own: the framework knows all but its name and its CLR type.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal partial class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        string _fullName;
+        global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+        virtual public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { throw new global::System.NotImplementedException(); } }
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsConstructible { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsCollection { get { throw new global::System.NotImplementedException(); } }
+        virtual public bool IsBindable { get { throw new global::System.NotImplementedException(); } }
+        virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+        virtual public object CreateFromString(string input) { throw new global::System.NotImplementedException(); }
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { throw new global::System.NotImplementedException(); }
+        virtual public void AddToVector(object instance, object item) { throw new global::System.NotImplementedException(); }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal partial class XamlUserType : global::GridHeader.GridHeader_XamlTypeInfo.XamlSystemBaseType
+    {
+        global::GridHeader.GridHeader_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+        bool _isBindable;
+        bool _isReturnTypeStub;
+        bool _isLocalType;
+
+        string _contentPropertyName;
+        global::System.Collections.Generic.Dictionary<string, string> _memberNames;
+        global::System.Collections.Generic.Dictionary<string, object> _enumValues;
+
+        public XamlUserType(global::GridHeader.GridHeader_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            :base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        // --- Interface methods ----
+
+        override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+        override public global::Windows.UI.Xaml.Markup.IXamlMember ContentProperty { get { return _provider.GetMemberByLongName(_contentPropertyName); } }
+        override public bool IsConstructible { get { return Activator != null; } }
+        override public bool IsCollection { get { return CollectionAdd != null; } }
+        override public bool IsBindable { get { return _isBindable; } }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            string longName;
+            if (_memberNames != null && _memberNames.TryGetValue(name, out longName))
+            {
+                return _provider.GetMemberByLongName(longName);
+            }
+            return null;
+        }
+
+        override public object ActivateInstance()
+        {
+            return Activator();
+        }
+
+        override public void AddToVector(object instance, object item)
+        {
+            CollectionAdd(instance, item);
+        }
+
+        // An enum value from its name (in any letter case), from its number, or from several of these joined by commas.
+        override public object CreateFromString(string input)
+        {
+            if (_enumValues != null)
+            {
+                long value = 0;
+                foreach (string valuePart in input.Split(','))
+                {
+                    object partValue;
+                    long number;
+                    if (_enumValues.TryGetValue(valuePart.Trim(), out partValue))
+                    {
+                        value |= global::System.Convert.ToInt64(partValue);
+                    }
+                    else if (long.TryParse(valuePart.Trim(), global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out number))
+                    {
+                        value |= number;
+                    }
+                    else
+                    {
+                        throw new global::System.ArgumentException(input, FullName);
+                    }
+                }
+                return global::System.Enum.ToObject(UnderlyingType, value);
+            }
+            throw new global::System.ArgumentException(input, FullName);
+        }
+
+        // --- End of Interface methods
+
+        public global::GridHeader.GridHeader_XamlTypeInfo.Activator Activator { get; set; }
+        public global::GridHeader.GridHeader_XamlTypeInfo.AddToCollection CollectionAdd { get; set; }
+
+        public void SetContentPropertyName(string contentPropertyName)
+        {
+            _contentPropertyName = contentPropertyName;
+        }
+
+        public void SetIsReturnTypeStub()
+        {
+            _isReturnTypeStub = true;
+        }
+
+        public bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
+
+        public void SetIsLocalType()
+        {
+            _isLocalType = true;
+        }
+
+        public bool IsLocalType { get { return _isLocalType; } }
+
+        public void SetIsBindable()
+        {
+            _isBindable = true;
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            if(_memberNames == null)
+            {
+                _memberNames = new global::System.Collections.Generic.Dictionary<string, string>();
+            }
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            if (_enumValues == null)
+            {
+                _enumValues = new global::System.Collections.Generic.Dictionary<string, object>(global::System.StringComparer.OrdinalIgnoreCase);
+            }
+            _enumValues.Add(name, value);
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal partial class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        global::GridHeader.GridHeader_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        string _name;
+        bool _isDependencyProperty;
+        bool _isReadOnly;
+        string _typeName;
+
+        public XamlMember(global::GridHeader.GridHeader_XamlTypeInfo.XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _name = name;
+            _typeName = typeName;
+            _provider = provider;
+        }
+
+        public string Name { get { return _name; } }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType Type
+        {
+            get { return _provider.GetXamlTypeByName(_typeName); }
+        }
+
+        public void SetIsDependencyProperty()
+        {
+            _isDependencyProperty = true;
+        }
+
+        public bool IsDependencyProperty { get { return _isDependencyProperty; } }
+
+        public void SetIsReadOnly()
+        {
+            _isReadOnly = true;
+        }
+
+        public bool IsReadOnly { get { return _isReadOnly; } }
+
+        public global::GridHeader.GridHeader_XamlTypeInfo.Getter Getter { get; set; }
+        public object GetValue(object instance)
+        {
+            return Getter(instance);
+        }
+
+        public global::GridHeader.GridHeader_XamlTypeInfo.Setter Setter { get; set; }
+        public void SetValue(object instance, object value)
+        {
+            if (Setter == null)
+            {
+                throw new global::System.InvalidOperationException(_name + " is read-only");
+            }
+            Setter(instance, value);
         }
     }
 }
