@@ -948,15 +948,15 @@ namespace GridHeader.GridHeader_XamlTypeInfo
             if (_enumValues != null)
             {
                 long value = 0;
-                foreach (string valuePart in input.Split(','))
+                foreach (string valuePart in input.Split(',', global::System.StringSplitOptions.TrimEntries))
                 {
                     object partValue;
                     long number;
-                    if (_enumValues.TryGetValue(valuePart.Trim(), out partValue))
+                    if (_enumValues.TryGetValue(valuePart, out partValue))
                     {
                         value |= global::System.Convert.ToInt64(partValue);
                     }
-                    else if (long.TryParse(valuePart.Trim(), global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out number))
+                    else if (long.TryParse(valuePart, global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out number))
                     {
                         value |= number;
                     }
