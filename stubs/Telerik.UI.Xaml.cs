@@ -269,7 +269,7 @@ namespace Telerik.UI.Xaml.Controls.Primitives
         public RadialMenuAttachTriggers AttachTriggers { get; set; }
     }
 
-    public enum RadialMenuAttachTriggers { None, PointerPressed, PointerOver, Focused, PressedOrFocused }
+    public enum RadialMenuAttachTriggers { None = 0, PointerPressed = 1, PointerOver = 2, Focused = 4, PressedOrFocused = PointerPressed | Focused }
 }
 
 namespace Telerik.UI.Xaml.Controls.Primitives.Menu
