@@ -204,6 +204,13 @@ namespace Telerik.UI.Xaml.Controls.Primitives
                 foreach (TItem item in e.NewItems ?? new TItem[0]) item.Owner = owner;
             };
         }
+
+        // A Clear reports no removed items: release each item's owner first.
+        protected override void ClearItems()
+        {
+            foreach (TItem item in this) item.Owner = default(T);
+            base.ClearItems();
+        }
     }
 
     public class CommandCollection<T> : AttachableObjectCollection<T, ControlCommandBase<T>>
@@ -244,8 +251,8 @@ namespace Telerik.UI.Xaml.Controls.Primitives
         {
             ChildItems.CollectionChanged += (sender, e) =>
             {
-                foreach (RadialMenuItem item in e.OldItems ?? new RadialMenuItem[0]) item.ParentItem = null;
-                foreach (RadialMenuItem item in e.NewItems ?? new RadialMenuItem[0]) item.ParentItem = this;
+                foreach (RadialMenuItem item in e.OldItems ?? new RadialMenuItem[0]) item.parentItem = null;
+                foreach (RadialMenuItem item in e.NewItems ?? new RadialMenuItem[0]) item.parentItem = this;
             };
         }
 
@@ -254,7 +261,9 @@ namespace Telerik.UI.Xaml.Controls.Primitives
         public object CommandParameter { get; set; }
         public bool IsEnabled { get; set; }
         public ICommand Command { get; set; }
-        public RadialMenuItem ParentItem { get; private set; }
+        // A Clear reports no removed items, so the parent answers only while its ChildItems holds this item.
+        public RadialMenuItem ParentItem { get { return parentItem != null && parentItem.ChildItems.Contains(this) ? parentItem : null; } }
+        private RadialMenuItem parentItem;
         public bool IsSelected { get; set; }
         public string GroupName { get; set; }
         public bool Selectable { get; set; }

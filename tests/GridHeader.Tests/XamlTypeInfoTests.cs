@@ -108,6 +108,8 @@ namespace GridHeader.Tests
             object child = itemType.ActivateInstance();
             children.Type.AddToVector(children.GetValue(parent), child);
             Assert.Same(parent, itemType.GetMember("ParentItem").GetValue(child));
+            ((ICollection<RadialMenuItem>)children.GetValue(parent)).Clear();
+            Assert.Null(itemType.GetMember("ParentItem").GetValue(child));
 
             IXamlType entriesType = provider.GetXamlType("Telerik.UI.Xaml.Controls.Chart.PaletteEntryCollection");
             var entries = (PaletteEntryCollection)entriesType.ActivateInstance();
@@ -122,6 +124,8 @@ namespace GridHeader.Tests
             var command = new TestCommand();
             commands.Type.AddToVector(commands.GetValue(grid), command);
             Assert.Same(grid, command.Owner);
+            grid.Commands.Clear();
+            Assert.Null(command.Owner);
 
             Assert.Throws<InvalidCastException>(() => items.Type.AddToVector(menu.Items, brush));
         }
