@@ -251,7 +251,6 @@ namespace Telerik.UI.Xaml.Controls.Primitives
         {
             ChildItems.CollectionChanged += (sender, e) =>
             {
-                foreach (RadialMenuItem item in e.OldItems ?? new RadialMenuItem[0]) item.parentItem = null;
                 foreach (RadialMenuItem item in e.NewItems ?? new RadialMenuItem[0]) item.parentItem = this;
             };
         }
